@@ -1,0 +1,6 @@
+namespace PRJ_LDW_Bradatix.AccountAdmin.Utilizador {
+    
+    
+    public partial class Home {
+    }
+}

@@ -1,0 +1,11 @@
+namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
+{
+    public partial class Insert
+    {
+        protected global::System.Web.UI.WebControls.Label Label2;
+        protected global::System.Web.UI.WebControls.TextBox txtNome;
+        protected global::System.Web.UI.WebControls.LinkButton btnInserir;
+        protected global::System.Web.UI.WebControls.LinkButton btnCancelar;
+        protected global::System.Web.UI.WebControls.Label lblMsg;
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Web;
+using System.Web.UI;
+
+namespace PRJ_LDW_Bradatix.Public
+{
+    public partial class CriarAnuncio : System.Web.UI.Page
+    {
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Web;
+using System.Web.UI;
+
+namespace PRJ_LDW_Bradatix.Public
+{
+    public partial class Noticias : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PRJ_LDW_Bradatix.Public
+{
+
+    public partial class Noticias
+    {
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+        protected global::System.Web.UI.WebControls.EntityDataSource dsNoticias;
+        protected global::System.Web.UI.WebControls.SqlDataSource sqlNoticias;
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace PRJ_LDW_Bradatix
+{
+    public class veiculotipo
+    {
+        public veiculotipo()
+        {
+            this.veiculo = new HashSet<veiculo>();
+        }
+    
+        public int Id { get; set; }
+        public string Nome { get; set; }
+    
+        public virtual ICollection<veiculo> veiculo { get; set; }
+    }
+}
