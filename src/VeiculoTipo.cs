@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace PRJ_LDW_Bradatix
+namespace PRJ_LDW_Bradatix.DTO_Classes
 {
     public class veiculotipo
     {

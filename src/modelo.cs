@@ -1,4 +1,4 @@
-namespace PRJ_LDW_Bradatix
+namespace PRJ_LDW_Bradatix.DTO_Classes
 {
     using System.Collections.Generic;
     

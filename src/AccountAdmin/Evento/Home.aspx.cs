@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Net.Mail;
 using System.Web.Security;
-using Microsoft.AspNet.Membership.OpenAuth;
 
 namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
 {

@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using PRJ_LDW_Bradatix.Models;
 
 namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
 {

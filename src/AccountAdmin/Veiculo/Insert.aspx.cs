@@ -25,7 +25,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
         {
 
 
-            pritebexASPNETDBEntities _database = new pritebexASPNETDBEntities();
+            tolisoASPNETDBEntities _database = new tolisoASPNETDBEntities();
             Users _User = new Users();
           
 

@@ -1,5 +1,4 @@
 using Microsoft.AspNet.FriendlyUrls;
-using Microsoft.AspNet.Membership.OpenAuth;
 using System;
 using System.Web;
 using System.Web.UI;

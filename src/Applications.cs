@@ -1,0 +1,8 @@
+namespace PRJ_LDW_Bradatix
+{
+    using System;
+    
+    public partial class Applications
+    {
+    }
+}
