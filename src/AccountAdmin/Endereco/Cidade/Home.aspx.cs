@@ -23,11 +23,12 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
             {
                 using (var ctx = new bradatixdbEntities1())//Criar instancia da entidade
                 {
-                    var cid = new cidade();
+                    var cid = new cidade { Id = Convert.ToInt32(((IButtonControl)sender).CommandArgument) };
 
                     ctx.cidade.Attach(cid);
                     ctx.cidade.Remove(cid);
                     ctx.SaveChanges();
+                    GridView1.DataBind();
                 }
             }
             catch (Exception)

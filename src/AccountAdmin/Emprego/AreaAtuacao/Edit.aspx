@@ -1,0 +1,11 @@
+<%@ Page Title="Editar área de atuação" Language="C#" MasterPageFile="~/AdminMaster.master" AutoEventWireup="true" CodeBehind="Edit.aspx.cs" Inherits="PRJ_LDW_Bradatix.AccountAdmin.Emprego.AreaAtuacao.Edit" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <h1>Editar área de atuação</h1>
+    <asp:EntityDataSource ID="dsEstado" runat="server" ConnectionString="name=bradatixdbEntities1" DefaultContainerName="bradatixdbEntities1" EntitySetName="areaatuacao" />
+    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:bradatixdbConnectionString %>" ProviderName="MySql.Data.MySqlClient" SelectCommand="SELECT Id, Nome FROM areaatuacao" />
+    <asp:Label ID="Label2" runat="server" Text="Nome" AssociatedControlID="txtNome" />
+    <asp:TextBox ID="txtNome" runat="server" /><br />
+    <asp:Button ID="btnEdit" runat="server" Text="Guardar" OnClick="btnInserir_Click" />
+    <asp:Button ID="btnCancelar" runat="server" Text="Cancelar" OnClick="btnCancelar_Click" />
+    <asp:Label ID="lblMsg" runat="server" Text="Item editado com sucesso." Visible="false" />
+</asp:Content>
