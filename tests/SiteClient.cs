@@ -56,7 +56,7 @@ namespace PRJ_LDW_Bradatix.Tests
             var fields = FormFields(page.Html);
             foreach (var v in values ?? new Dictionary<string, string>())
                 fields[fields.Keys.FirstOrDefault(k => k.EndsWith("$" + v.Key)) ?? v.Key] = v.Value;
-            var link = Regex.Match(page.Html, "__doPostBack\\((?:'|&#39;)([^'&]*\\$" + button + ")(?:'|&#39;)");
+            var link = Regex.Match(page.Html, "__doPostBack\\(\\\\?(?:'|&#39;)([^'&]*\\$" + button + ")\\\\?(?:'|&#39;)");
             var submit = Regex.Match(page.Html, "<input[^>]*type=\"submit\"[^>]*name=\"([^\"]*\\$" + button + ")\"[^>]*value=\"([^\"]*)\"");
             if (link.Success)
                 fields["__EVENTTARGET"] = link.Groups[1].Value;
@@ -101,7 +101,7 @@ namespace PRJ_LDW_Bradatix.Tests
                 fields[Attr(m.Value, "name")] = chosen == null ? "" : Attr(chosen, "value");
             }
             foreach (Match m in Regex.Matches(html, "<textarea[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-                fields[Attr(m.Value, "name")] = WebUtility.HtmlDecode(m.Groups[1].Value).TrimStart('\n');
+                fields[Attr(m.Value, "name")] = WebUtility.HtmlDecode(m.Groups[1].Value).TrimStart('\r', '\n');
             return fields;
         }
 

@@ -61,7 +61,7 @@ namespace PRJ_LDW_Bradatix.Public
             body += "Mensagem: \n\n" + txtMensagem.Text + "\n";
 
             SmtpClient objSmtpClient = new SmtpClient();
-            objSmtpClient.Host = "smtp.gmail.com";
+            objSmtpClient.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
             objSmtpClient.Port = 587;
             objSmtpClient.EnableSsl = true;
             objSmtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
