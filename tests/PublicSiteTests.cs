@@ -28,14 +28,10 @@ namespace PRJ_LDW_Bradatix.Tests
         [Fact]
         public void Events_lists_an_event_saved_through_the_admin_pages()
         {
-            var (estado, cidade) = CidadeTests.Insert(site);
-            var categoria = SiteClient.Unique("Categoria");
-            site.Post(site.Get("/AccountAdmin/Evento/Categoria/Insert.aspx"), "btnInserir",
-                new Dictionary<string, string> { ["txtNome"] = categoria });
-            var insert = site.Get("/AccountAdmin/Evento/Insert.aspx");
-            insert = site.Post(insert, "ddlEstado", new Dictionary<string, string> { ["ddlEstado"] = estado });
+            var (estado, cidade) = AdminForm.Place(site);
+            var categoria = AdminForm.Categoria(site, "Evento/Categoria");
             var nome = SiteClient.Unique("Evento");
-            site.Post(insert, "btnInserir", new Dictionary<string, string> {
+            site.Post(AdminForm.Open(site, "/AccountAdmin/Evento/Insert.aspx", estado), "btnInserir", new Dictionary<string, string> {
                 ["txtNome"] = nome, ["txtDate1"] = "2027-03-04", ["txtDate2"] = "2027-03-05",
                 ["ddlCategoria"] = categoria, ["ddlCidade"] = cidade, ["txtDescricao"] = "Feira " + nome });
 
