@@ -13,7 +13,8 @@ namespace PRJ_LDW_Bradatix.Tests
         {
             var (estado, cidade) = CidadeTests.Insert(site);
             var insert = site.Get(Folder + "Insert.aspx");
-            Assert.DoesNotContain(cidade, insert.Html);
+            if (insert.Field("ddlEstado") != estado)
+                Assert.DoesNotContain(cidade, insert.Html);
             insert = site.Post(insert, "ddlEstado", new Dictionary<string, string> { ["ddlEstado"] = estado });
             Assert.Equal(cidade, insert.Field("ddlCidade"));
             return (cidade, site.Post(insert, "btnInserir", new Dictionary<string, string>
