@@ -49,7 +49,7 @@ if [ ! -f "$RUN/nginx.pid" ] || ! kill -0 "$(cat "$RUN/nginx.pid")" 2>/dev/null;
     nginx -p "$ROOT/" -c conf/nginx.conf
 fi
 for i in $(seq 120); do
-    curl -s -o /dev/null -m 60 http://127.0.0.1:8080/Default.aspx && break
+    curl -sf -o /dev/null -m 60 http://127.0.0.1:8080/Default.aspx && break
     sleep 1
 done
 echo "Site running at http://127.0.0.1:8080/"

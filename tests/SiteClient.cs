@@ -82,7 +82,7 @@ namespace PRJ_LDW_Bradatix.Tests
             return Read(http.PostAsync(page.Url, content).Result);
         }
 
-        /// <summary>The name/value pairs a browser would post for the form's inputs, selects and text areas.</summary>
+        /// <summary>The name/value pairs a browser would post for the form's inputs, selects (an empty one posts nothing) and text areas.</summary>
         public static Dictionary<string, string> FormFields(string html)
         {
             var fields = new Dictionary<string, string>();
@@ -98,7 +98,8 @@ namespace PRJ_LDW_Bradatix.Tests
             {
                 var options = Regex.Matches(m.Value, "<option[^>]*>").Cast<Match>().Select(o => o.Value).ToList();
                 var chosen = options.FirstOrDefault(o => o.Contains("selected")) ?? options.FirstOrDefault();
-                fields[Attr(m.Value, "name")] = chosen == null ? "" : Attr(chosen, "value");
+                if (chosen != null)
+                    fields[Attr(m.Value, "name")] = Attr(chosen, "value");
             }
             foreach (Match m in Regex.Matches(html, "<textarea[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
                 fields[Attr(m.Value, "name")] = WebUtility.HtmlDecode(m.Groups[1].Value).TrimStart('\r', '\n');
