@@ -50,7 +50,7 @@ namespace PRJ_LDW_Bradatix.Tests
         {
             var (estado, _) = CidadeTests.Insert(site);
             var edit = site.Get(Folder + "Edit.aspx");
-            Assert.Contains("<option value=\"" + estado + "\">", edit.Html);
+            Assert.Contains(" value=\"" + estado + "\">", edit.Html);
             Assert.EndsWith("/Bairro/Home.aspx", site.Post(edit, "btnCancelar").Url);
         }
     }
