@@ -57,14 +57,24 @@ namespace PRJ_LDW_Bradatix.Tests
             Assert.DoesNotContain(InvalidEmail, page.Text);
         }
 
-        [Fact]
-        public void An_invalid_email_address_gets_the_validator_message_and_no_mail_is_sent()
+        [Theory]
+        [InlineData("ana.souza-at-example")]
+        [InlineData("ana.souza@example.com, outro@example.com")]
+        public void An_invalid_email_address_gets_the_validator_message_and_no_mail_is_sent(string email)
         {
             var assunto = SiteClient.Unique("Assunto");
-            var page = Send("ana.souza-at-example", assunto);
+            var page = Send(email, assunto);
             Assert.Contains(InvalidEmail, page.Text);
             Assert.DoesNotContain("Mensagem Enviada com sucesso!", page.Text);
             Assert.Empty(Mail(assunto));
+        }
+
+        [Fact]
+        public void Enviar_reports_a_message_that_could_not_be_sent()
+        {
+            var page = Send("", SiteClient.Unique("Assunto"));
+            Assert.Contains("Ocorreu um problema ao enviar a mensagem.", page.Text);
+            Assert.DoesNotContain("Mensagem Enviada com sucesso!", page.Text);
         }
     }
 }

@@ -28,6 +28,8 @@ namespace PRJ_LDW_Bradatix.Public
 
         protected void btnEnviar_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+                return;
 
             try
             {
@@ -44,7 +46,8 @@ namespace PRJ_LDW_Bradatix.Public
             }
             catch (Exception ex)
             {
-
+                DisplayMessage.Text = "Ocorreu um problema ao enviar a mensagem.";
+                DisplayMessage.Visible = true;
             }
 
         }
