@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
+using Xunit;
 
 namespace PRJ_LDW_Bradatix.Tests
 {
@@ -21,6 +24,27 @@ namespace PRJ_LDW_Bradatix.Tests
         {
             var m = Regex.Match(page.Html, "<span id=\"\\w*_" + id + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
             return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+
+        /// <summary>The files under the site's Images folder whose names end with the name given.</summary>
+        public static string[] Saved(string name, [CallerFilePath] string source = "") =>
+            Directory.GetFiles(Path.Combine(Path.GetDirectoryName(source), "..", "src", "Images"), "*" + name);
+
+        /// <summary>
+        /// Inserts twice with the same file as the first upload: each page shows in Image1 a file of its own, and both are
+        /// there. The preview named by missing (if any), whose upload was not sent, shows no path.
+        /// </summary>
+        public static void AssertOwnFiles(SiteClient site, Func<(string, string, byte[]), Page> insert, string missing)
+        {
+            var image = File();
+            var first = insert(image);
+            var second = insert(image);
+            if (missing != null)
+                Assert.Equal("", ImageUrl(second, missing));
+            var urls = new[] { ImageUrl(first, "Image1"), ImageUrl(second, "Image1") };
+            Assert.NotEqual(urls[0], urls[1]);
+            foreach (var url in urls)
+                Assert.Equal(HttpStatusCode.OK, site.Get("/Images/" + url.Substring(url.LastIndexOf('/') + 1)).Status);
         }
 
         public static string ImageUrl(Page page, string id) => Regex.Match(page.Html, "<img id=\"\\w*_" + id + "\" src=\"([^\"]*)\"").Groups[1].Value;

@@ -37,11 +37,13 @@ namespace PRJ_LDW_Bradatix.Tests
         }
 
         [Fact]
-        public void Insert_with_a_non_numeric_Numero_saves_nothing()
+        public void Insert_with_a_non_numeric_Numero_saves_nothing_and_says_so_keeping_the_fields()
         {
             var nome = SiteClient.Unique("Bairro");
             var (_, page) = Insert(nome, "doze");
             Assert.DoesNotContain("Item inserido com sucesso.", page.Text);
+            Assert.Contains("Ocorreu um problema ao inserir o item.", page.Text);
+            Assert.Equal(nome, page.Field("txtNome"));
             Assert.DoesNotContain(nome, site.Get(Folder + "Home.aspx").Text);
         }
 

@@ -37,5 +37,18 @@ namespace PRJ_LDW_Bradatix.Tests
             Assert.EndsWith(section + "/Home.aspx", home.Url);
             Assert.Contains(nome + " novo" + (observacao ? " Segunda" : "") + " Editar", home.Text);
         }
+
+        [Theory]
+        [InlineData("Evento/Categoria")]
+        [InlineData("Imovel/Categoria")]
+        [InlineData("Servico/Categoria")]
+        [InlineData("Veiculo/Marca")]
+        public void Edit_that_cannot_save_stays_on_the_form_with_the_error(string section)
+        {
+            var page = site.Post(site.Get("/AccountAdmin/" + section + "/Edit.aspx?Id=0"), "btnEdit",
+                new Dictionary<string, string> { ["txtNome"] = SiteClient.Unique("Nome") });
+            Assert.Contains(section + "/Edit.aspx", page.Url);
+            Assert.Contains("Ocorreu um problema ao editar o item.", page.Text);
+        }
     }
 }

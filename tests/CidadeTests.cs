@@ -34,18 +34,35 @@ namespace PRJ_LDW_Bradatix.Tests
         }
 
         [Fact]
-        public void Edit_loads_the_city_and_its_state_name_and_saves_both()
+        public void Edit_loads_the_city_and_its_state_name_and_saves_the_name_under_the_state_named()
         {
             var (estado, cidade) = Insert(site);
+            var (outro, _) = Insert(site);
             var edit = site.Get(Folder + "Edit.aspx?Id=" + site.Get(Folder + "Home.aspx").RowId(cidade));
             Assert.Equal(cidade, edit.Field("txtNome"));
             Assert.Equal(estado, edit.Field("txtEstado"));
 
+            var page = site.Post(edit, "btnEditar",
+                new Dictionary<string, string> { ["txtNome"] = cidade + " nova", ["txtEstado"] = estado + " nenhum" });
+            Assert.Contains("Ocorreu um problema ao editar o item.", page.Text);
+            Assert.DoesNotContain(cidade + " nova", site.Get(Folder + "Home.aspx").Text);
+
             var home = site.Post(edit, "btnEditar",
-                new Dictionary<string, string> { ["txtNome"] = cidade + " nova", ["txtEstado"] = estado + " novo" });
+                new Dictionary<string, string> { ["txtNome"] = cidade + " nova", ["txtEstado"] = outro });
             Assert.EndsWith("/Cidade/Home.aspx", home.Url);
-            Assert.Contains(cidade + " nova", home.Text);
-            Assert.Contains(estado + " novo", site.Get("/AccountAdmin/Endereco/Estado/Home.aspx").Text);
+            var estados = site.Get("/AccountAdmin/Endereco/Estado/Home.aspx");
+            Assert.Contains(cidade + " nova " + estados.RowId(outro) + " Editar", home.Text);
+            Assert.Contains(estado + " ", estados.Text);
+        }
+
+        [Fact]
+        public void Insert_that_cannot_save_stays_on_the_form_with_the_error()
+        {
+            var estado = AdminForm.Place(site).Estado;
+            var page = site.Post(site.Get(Folder + "Insert.aspx"), "btnInserir",
+                new Dictionary<string, string> { ["txtNome"] = new string('c', 101), ["ddlEstado"] = estado });
+            Assert.EndsWith("/Cidade/Insert.aspx", page.Url);
+            Assert.Contains("Ocorreu um problema ao inserir o item.", page.Text);
         }
 
         [Fact]

@@ -46,6 +46,15 @@ namespace PRJ_LDW_Bradatix.Tests
         }
 
         [Fact]
+        public void Edit_that_cannot_save_stays_on_the_form_with_the_error()
+        {
+            var page = site.Post(site.Get(Folder + "Edit.aspx?Id=0"), "btnInserir",
+                new Dictionary<string, string> { ["txtNome"] = SiteClient.Unique("Estado"), ["txtUF"] = "AM" });
+            Assert.Contains("/Estado/Edit.aspx", page.Url);
+            Assert.Contains("Ocorreu um problema ao editar o item.", page.Text);
+        }
+
+        [Fact]
         public void Edit_with_a_non_numeric_Id_opens_with_an_empty_form()
         {
             var edit = site.Get(Folder + "Edit.aspx?Id=abc");

@@ -31,16 +31,29 @@ namespace PRJ_LDW_Bradatix.Tests
             var image = AdminForm.File();
             var page = Insert(nome, image);
             Assert.Equal("Evento inserido com sucesso.", AdminForm.Label(page, "lblMsg"));
-            Assert.Equal(image.Name, AdminForm.Label(page, "StatusLabel"));
-            Assert.EndsWith("/Images/" + image.Name, AdminForm.ImageUrl(page, "Image1"));
-            Assert.Equal(HttpStatusCode.OK, site.Get("/Images/" + image.Name).Status);
+            var saved = AdminForm.Label(page, "StatusLabel");
+            Assert.EndsWith("_" + image.Name, saved);
+            Assert.EndsWith("/Images/" + saved, AdminForm.ImageUrl(page, "Image1"));
+            Assert.Equal(HttpStatusCode.OK, site.Get("/Images/" + saved).Status);
 
             var semImagem = SiteClient.Unique("Evento");
-            Assert.Equal("Evento inserido com sucesso.", AdminForm.Label(Insert(semImagem), "lblMsg"));
+            page = Insert(semImagem);
+            Assert.Equal("Evento inserido com sucesso.", AdminForm.Label(page, "lblMsg"));
+            Assert.Equal("", AdminForm.ImageUrl(page, "Image1"));
             var home = site.Get(Folder + "Home.aspx");
             Assert.Contains(nome + " 2026-05-01 2026-05-03 Editar Detalhes", home.Text);
             Assert.Contains(semImagem + " 2026-05-01 2026-05-03", home.Text);
             Assert.Contains("Details.aspx?Id=" + home.RowId(nome), home.Html);
+        }
+
+        [Fact]
+        public void Insert_that_fails_says_so_and_saves_nothing()
+        {
+            var nome = SiteClient.Unique("Evento");
+            var values = Values(nome, "amanhã");
+            var page = site.Post(AdminForm.Open(site, Folder + "Insert.aspx", AdminForm.Place(site).Estado), "btnInserir", values);
+            Assert.Equal("Ocorreu um problema ao inserir o evento.", AdminForm.Label(page, "lblMsg"));
+            Assert.DoesNotContain(nome, site.Get(Folder + "Home.aspx").Text);
         }
 
         [Fact]
@@ -67,8 +80,10 @@ namespace PRJ_LDW_Bradatix.Tests
         public void Upload_refuses_a_file_that_is_not_a_JPEG_or_is_100_KB_or_more(string extension, string type, int size, string message)
         {
             var image = AdminForm.File(extension, type, size);
-            Assert.Equal(message, AdminForm.Label(Insert(SiteClient.Unique("Evento"), image), "StatusLabel"));
-            Assert.Equal(HttpStatusCode.NotFound, site.Get("/Images/" + image.Name).Status);
+            var page = Insert(SiteClient.Unique("Evento"), image);
+            Assert.Equal(message, AdminForm.Label(page, "StatusLabel"));
+            Assert.Equal("", AdminForm.ImageUrl(page, "Image1"));
+            Assert.Empty(AdminForm.Saved(image.Name));
         }
     }
 }

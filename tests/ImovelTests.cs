@@ -28,7 +28,7 @@ namespace PRJ_LDW_Bradatix.Tests
             var page = Insert(titulo, "85", images);
             Assert.Equal("Imóvel inserido com sucesso.", AdminForm.Label(page, "lblMsg"));
             for (var i = 0; i < 4; i++)
-                Assert.EndsWith("/Images/" + images[i].Name, AdminForm.ImageUrl(page, "Image" + (i + 1)));
+                Assert.EndsWith("_" + images[i].Name, AdminForm.ImageUrl(page, "Image" + (i + 1)));
 
             var home = site.Get(Folder + "Home.aspx");
             Assert.Contains(titulo + " ", home.Text);
@@ -44,5 +44,9 @@ namespace PRJ_LDW_Bradatix.Tests
             Assert.Null(AdminForm.Label(page, "lblMsg"));
             Assert.DoesNotContain(titulo, site.Get(Folder + "Home.aspx").Text);
         }
+
+        [Fact]
+        public void Insert_keeps_a_file_of_its_own_for_each_upload_and_stores_no_path_for_a_missing_one() =>
+            AdminForm.AssertOwnFiles(site, image => Insert(SiteClient.Unique("Imovel"), "85", image), "Image2");
     }
 }

@@ -41,14 +41,26 @@ namespace PRJ_LDW_Bradatix.Tests
             Assert.Equal(titulo, edit.Field("txtTitulo"));
             Assert.Equal("Cultura", edit.Field("txtCategoria"));
             Assert.Equal("Breve", edit.Field("txtDescBreve"));
-            Assert.EndsWith("/Images/" + image.Name, AdminForm.ImageUrl(edit, "Image1"));
+            Assert.EndsWith("_" + image.Name, AdminForm.ImageUrl(edit, "Image1"));
+
+            var kept = site.Post(edit, "btnEditar", new Dictionary<string, string> { ["txtDate1"] = "2026-03-04" });
+            Assert.Equal("Notícia guardada com sucesso.", AdminForm.Label(kept, "lblMsg"));
+            Assert.Equal(AdminForm.ImageUrl(edit, "Image1"), AdminForm.ImageUrl(kept, "Image1"));
 
             var other = AdminForm.File();
             var page = site.Post(edit, "btnEditar", new Dictionary<string, string> { ["txtTitulo"] = titulo + " novo",
                 ["txtDate1"] = "2026-03-04", ["txtCategoria"] = "Desporto", ["txtDescGrande"] = "Outra" }, AdminForm.Files(other));
             Assert.Equal("Notícia guardada com sucesso.", AdminForm.Label(page, "lblMsg"));
-            Assert.EndsWith("/Images/" + other.Name, AdminForm.ImageUrl(page, "Image1"));
+            Assert.EndsWith("_" + other.Name, AdminForm.ImageUrl(page, "Image1"));
             Assert.Contains(titulo + " novo 2026-03-04 Desporto", site.Get(Folder + "Home.aspx").Text);
+        }
+
+        [Fact]
+        public void Insert_keeps_a_file_of_its_own_for_each_upload_and_stores_no_path_without_one()
+        {
+            AdminForm.AssertOwnFiles(site, image => site.Get(Folder + "Edit.aspx?Id=" + Insert(site, SiteClient.Unique("Noticia"), image)), null);
+            var semImagem = site.Get(Folder + "Edit.aspx?Id=" + Insert(site, SiteClient.Unique("Noticia")));
+            Assert.Equal("", AdminForm.ImageUrl(semImagem, "Image1"));
         }
     }
 }

@@ -26,8 +26,8 @@ namespace PRJ_LDW_Bradatix.Tests
             var images = new[] { AdminForm.File(), AdminForm.File() };
             var page = Insert(titulo, "150", images);
             Assert.Equal("Serviço inserido com sucesso.", AdminForm.Label(page, "lblMsg"));
-            Assert.Equal(images[1].Name, AdminForm.Label(page, "StatusLabel1"));
-            Assert.EndsWith("/Images/" + images[1].Name, AdminForm.ImageUrl(page, "Image2"));
+            Assert.EndsWith("_" + images[1].Name, AdminForm.Label(page, "StatusLabel1"));
+            Assert.EndsWith("/Images/" + AdminForm.Label(page, "StatusLabel1"), AdminForm.ImageUrl(page, "Image2"));
 
             var home = site.Get(Folder + "Home.aspx");
             Assert.Contains(titulo + " ", home.Text);
@@ -41,5 +41,9 @@ namespace PRJ_LDW_Bradatix.Tests
             Assert.Equal("Ocorreu um problema ao guardar o serviço.", AdminForm.Label(Insert(titulo, "caro"), "lblMsgException"));
             Assert.DoesNotContain(titulo, site.Get(Folder + "Home.aspx").Text);
         }
+
+        [Fact]
+        public void Insert_keeps_a_file_of_its_own_for_each_upload_and_stores_no_path_for_a_missing_one() =>
+            AdminForm.AssertOwnFiles(site, image => Insert(SiteClient.Unique("Servico"), "150", image), "Image2");
     }
 }

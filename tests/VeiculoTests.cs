@@ -37,7 +37,7 @@ namespace PRJ_LDW_Bradatix.Tests
             var image = AdminForm.File();
             var page = Insert(titulo, "30000", image);
             Assert.Equal("Veículo inserido com sucesso.", AdminForm.Label(page, "lblMsg"));
-            Assert.EndsWith("/Images/" + image.Name, AdminForm.ImageUrl(page, "Image1"));
+            Assert.EndsWith("_" + image.Name, AdminForm.ImageUrl(page, "Image1"));
 
             var home = site.Get(Folder + "Home.aspx");
             Assert.Contains(titulo + " 2020 30000 ", home.Text);
@@ -73,5 +73,9 @@ namespace PRJ_LDW_Bradatix.Tests
                     Assert.Matches("<select[^>]*ddlEstado\"[^>]*>\\s*<option", page.Html);
             }
         }
+
+        [Fact]
+        public void Insert_keeps_a_file_of_its_own_for_each_upload_and_stores_no_path_for_a_missing_one() =>
+            AdminForm.AssertOwnFiles(site, image => Insert(SiteClient.Unique("Veiculo"), "30000", image), "Image2");
     }
 }

@@ -36,8 +36,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
                     if (FileUploadControl.HasFile && FileUploadControl.PostedFile.ContentType == "image/jpeg"
                         && FileUploadControl.PostedFile.ContentLength < 102400)
                     {
-                        FileUploadControl.SaveAs(Server.MapPath("~/Images/") + Path.GetFileName(FileUploadControl.FileName));
-                        evento.Imagem = "~/Images/" + FileUploadControl.FileName;
+                        string filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
+                        FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                        evento.Imagem = "~/Images/" + filename;
                     }
 
                     evento.Nome = txtNome.Text;

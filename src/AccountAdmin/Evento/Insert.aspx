@@ -24,7 +24,7 @@
     <asp:TextBox ID="txtDescricao" runat="server" TextMode="MultiLine" /><br />
     <asp:LinkButton ID="btnInserir" runat="server" Text="Inserir" OnClick="btnInserir_Click" />
     <asp:LinkButton ID="btnCancelar" runat="server" Text="Cancelar" OnClick="btnCancelar_Click" /><br />
-    <asp:Label ID="lblMsg" runat="server" Text="Evento inserido com sucesso." Visible="false" />
+    <asp:Label ID="lblMsg" runat="server" Text="Evento inserido com sucesso." Visible="false" EnableViewState="false" />
     <asp:Label ID="StatusLabel" runat="server" /><br />
     <asp:EntityDataSource ID="dsEventoCat" runat="server" ConnectionString="name=bradatixdbEntities1" DefaultContainerName="bradatixdbEntities1" EntitySetName="eventocategoria" />
     <asp:EntityDataSource ID="EntityDataSource2" runat="server" ConnectionString="name=bradatixdbEntities1" DefaultContainerName="bradatixdbEntities1" EntitySetName="cidade" />

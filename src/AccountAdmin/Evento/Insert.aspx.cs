@@ -52,8 +52,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
                             {
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
-                                    string filename = Path.GetFileName(FileUploadControl.FileName);
+                                    string filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    evento.Imagem = "~/Images/" + filename;
                                     StatusLabel.Text = filename;
                                 }
                                 else
@@ -73,7 +74,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
                     evento.Datafim = Convert.ToDateTime(txtDate2.Text);
                     evento.Descricao = txtDescricao.Text;
                     evento.Video = txtxLinkVideo.Text;
-                    evento.Imagem = "~/Images/" + FileUploadControl.FileName;
 
                     db.evento.Add(evento);                     
                     db.SaveChanges();
@@ -89,6 +89,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
             }
             catch (Exception)
             {
+                lblMsg.Visible = true;
+                lblMsg.Text = "Ocorreu um problema ao inserir o evento.";
             }                                    
         }
 

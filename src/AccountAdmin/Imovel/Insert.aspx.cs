@@ -66,7 +66,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                     imovel.cidade1 = FkCidade;
                     imovel.imoveltipo = tabelaimoveltipo;
                     // The four upload blocks are independent. A rejected or failed upload only
-                    // sets a status message and does not stop the insert.
+                    // sets a status message, stores no image path and does not stop the insert.
                     if (FileUploadControl.HasFile)
                     {
                         try
@@ -77,10 +77,11 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                                 // KB. A file of exactly 102400 bytes is refused.
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
-                                    // GetFileName drops any client-side folder. SaveAs replaces a
-                                    // file of the same name already in ~/Images/.
-                                    var FolderPath = Path.GetFileName(FileUploadControl.FileName);
+                                    // GetFileName drops any client-side folder. The Guid in front
+                                    // keeps a file of the same name already in ~/Images/.
+                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + FolderPath);
+                                    imovel.Imagem = "~/Images/" + FolderPath;
                                     StatusLabel.Text = FolderPath;
                                 }
                                 else
@@ -102,9 +103,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl1.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Path.GetFileName(FileUploadControl1.FileName);
+                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
                                     FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    StatusLabel.Text = FolderPath;
+                                    imovel.Imagem_02 = "~/Images/" + FolderPath;
+                                    StatusLabel1.Text = FolderPath;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";
@@ -125,9 +127,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl2.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Path.GetFileName(FileUploadControl2.FileName);
+                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl2.FileName);
                                     FileUploadControl2.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    StatusLabel.Text = FolderPath;
+                                    imovel.Imagem_03 = "~/Images/" + FolderPath;
+                                    StatusLabel1.Text = FolderPath;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";
@@ -148,9 +151,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl3.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Path.GetFileName(FileUploadControl3.FileName);
+                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl3.FileName);
                                     FileUploadControl3.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    StatusLabel.Text = FolderPath;
+                                    imovel.Imagem_04 = "~/Images/" + FolderPath;
+                                    StatusLabel1.Text = FolderPath;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";
@@ -184,10 +188,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                     imovel.Suite = Convert.ToInt32(ddlSuites.SelectedValue);
                     imovel.Vistas = txtVistas.Text;
                     imovel.Adicionais = txtAdicionais.Text;
-                    imovel.Imagem = "~/Images/" + FileUploadControl.FileName;
-                    imovel.Imagem_02 = "~/Images/" + FileUploadControl1.FileName;
-                    imovel.Imagem_03 = "~/Images/" + FileUploadControl2.FileName;
-                    imovel.Imagem_04 = "~/Images/" + FileUploadControl3.FileName;
                     imovel.Descgeral = txtDescricao.Text;
                     imovel.Descinterior = txtDescricaoInterior.Text;
 

@@ -56,8 +56,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                         txtDescBreve.Text = n.DescricaoPq;
                         txtDescGrande.Text = n.DescricaoGr;
                         txtTitulo.Text = n.Titulo;
-                        // A null Imagem1 would throw here.
-                        Image1.ImageUrl = n.Imagem1.ToString();
+                        Image1.ImageUrl = n.Imagem1;
                         txtVideo.Text = n.Videolink;
                         // The date is written as text in the current culture. btnEditar_Click
                         // parses it back with the same culture.
@@ -101,10 +100,11 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
                                     // GetFileName keeps only the last path part, so
-                                    // "C:\pics\a.jpg" becomes "a.jpg". SaveAs then replaces any
-                                    // file of that name in ~/Images/.
-                                    var FolderPath = Path.GetFileName(FileUploadControl.FileName);
+                                    // "C:\pics\a.jpg" becomes "a.jpg". The Guid in front keeps
+                                    // any other file of that name in ~/Images/.
+                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + FolderPath);
+                                    noticiaFiltered.Imagem1 = "~/Images/" + FolderPath;
                                     StatusLabel.Text = FolderPath;
                                 }
                                 else
@@ -126,7 +126,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                     noticiaFiltered.DescricaoGr = txtDescGrande.Text;
                     noticiaFiltered.Videolink = txtVideo.Text; 
                     noticiaFiltered.Categorias = txtCategoria.Text;
-                    noticiaFiltered.Imagem1 = "~/Images/" + FileUploadControl.FileName;
 
                     // The success label is shown only after SaveChanges returns without throwing.
                     context.SaveChanges();

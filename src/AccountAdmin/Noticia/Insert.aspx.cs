@@ -50,8 +50,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                             {
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
-                                    string filename = Path.GetFileName(FileUploadControl.FileName);
+                                    string filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    LisNoticia.Imagem1 = "~/Images/" + filename;
                                     StatusLabel.Text = filename;
                                 }
                                 else
@@ -72,7 +73,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                     LisNoticia.Titulo = txtTitulo.Text;
                     //Data da Noticia
                     LisNoticia.Data = Convert.ToDateTime(tmpDate);
-                    LisNoticia.Imagem1 = "~/Images/" + FileUploadControl.FileName;
                     LisNoticia.Videolink = txtVideo.Text;
                     LisNoticia.Categorias = txtCategoria.Text;
                     LisNoticia.DescricaoPq = txtDescBreve.Text;

@@ -44,8 +44,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico
                             {
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
-                                    string filename = Path.GetFileName(FileUploadControl.FileName);
+                                    string filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    servico.Imagem = "~/Images/" + filename;
                                     StatusLabel.Text = filename;
                                 }
                                 else
@@ -72,8 +73,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico
                             {
                                 if (FileUploadControl1.PostedFile.ContentLength < 102400)
                                 {
-                                    string filename = Path.GetFileName(FileUploadControl1.FileName);
+                                    string filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
                                     FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    servico.Imagem02 = "~/Images/" + filename;
                                     StatusLabel1.Text = filename;
                                 }
                                 else
@@ -96,8 +98,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico
                     servico.Tituloanuncio = txtTituloAnuncio.Text;
                     //Valor
                     servico.Valor = Convert.ToDecimal(txtValor.Text);
-                    servico.Imagem = "~/Images/" + FileUploadControl.FileName;
-                    servico.Imagem02 = "~/Images/" + FileUploadControl1.FileName;
                     servico.Video = txtxLinkVideo.Text;
                     //data do anuncio
                     servico.Dataanuncio = Convert.ToDateTime(tmpDate);

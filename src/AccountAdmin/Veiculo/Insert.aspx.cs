@@ -54,9 +54,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                             {
                                 if (FileUploadControl.PostedFile.ContentLength < 102400)
                                 {
-                                    filepath = Path.GetFileName(FileUploadControl.FileName);
+                                    filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
                                    
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filepath);
+                                    _veiculo.Imagem = "~/Images/" + filepath;
                                     StatusLabel.Text = (filepath);
                                     
                                 }
@@ -82,9 +83,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                             {
                                 if (FileUploadControl1.PostedFile.ContentLength < 102400)
                                 {
-                                    filepath = Path.GetFileName(FileUploadControl1.FileName);
+                                    filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
                                     FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + filepath);
-                                    StatusLabel.Text = (filepath);
+                                    _veiculo.Imagem_02 = "~/Images/" + filepath;
+                                    StatusLabel1.Text = (filepath);
 
                                 }
                                 else
@@ -109,9 +111,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                             {
                                 if (FileUploadControl2.PostedFile.ContentLength < 102400)
                                 {
-                                    filepath = Path.GetFileName(FileUploadControl2.FileName);
+                                    filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl2.FileName);
                                     FileUploadControl2.SaveAs(Server.MapPath("~/Images/") + filepath);
-                                    StatusLabel.Text = (filepath);
+                                    _veiculo.Imagem_03 = "~/Images/" + filepath;
+                                    StatusLabel1.Text = (filepath);
                                     
                                 }
                                 else
@@ -136,9 +139,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                             {
                                 if (FileUploadControl3.PostedFile.ContentLength < 102400)
                                 {
-                                    filepath = Path.GetFileName(FileUploadControl3.FileName);
+                                    filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl3.FileName);
                                     FileUploadControl3.SaveAs(Server.MapPath("~/Images/") + filepath);
-                                    StatusLabel.Text = (filepath);
+                                    _veiculo.Imagem_04 = "~/Images/" + filepath;
+                                    StatusLabel1.Text = (filepath);
                                     
                                 }
                                 else
@@ -168,10 +172,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                     _veiculo.Carroceria = ddlCarroceria.SelectedValue;
                     _veiculo.Combustivel = ddlCombustivel.SelectedValue;
                     _veiculo.Cor = ddlCor.SelectedValue;
-                    _veiculo.Imagem = "~/Images/"+FileUploadControl.FileName;
-                    _veiculo.Imagem_02 = "~/Images/" + FileUploadControl1.FileName;
-                    _veiculo.Imagem_03 = "~/Images/" + FileUploadControl2.FileName;
-                    _veiculo.Imagem_04 = "~/Images/" + FileUploadControl3.FileName;
                     _veiculo.DescGeral = txtDescricao.Text;
                     _veiculo.DescExterior = txtDescExterior.Text;
                     _veiculo.DescInterior = txtDescricaoInterior.Text;

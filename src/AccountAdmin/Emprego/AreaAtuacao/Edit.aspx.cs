@@ -36,7 +36,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Emprego.AreaAtuacao
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
             }
         }
@@ -69,6 +70,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Emprego.AreaAtuacao
             {
                 lblMsg.Visible = true;
                 lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
             Response.Redirect("Home.aspx");
         }

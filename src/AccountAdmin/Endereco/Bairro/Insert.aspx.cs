@@ -55,7 +55,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Bairro
             }
             catch (Exception)
             {
-                
+                lblMsg.Visible = true;
+                lblMsg.Text = "Ocorreu um problema ao inserir o item.";
+                return;
             }
             txtNome.Text = "";
             txtRua.Text = "";

@@ -43,7 +43,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
 
             }
@@ -72,7 +73,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
                                  select c).First();
 
                     query.Nome = txtNome.Text;
-                    query.estado1.Nome = txtEstado.Text;
+                    query.estado1 = ctx.estado.First(est => est.Nome == txtEstado.Text);
 
                     ctx.SaveChanges();
                     lblMsg.Visible = true;
@@ -82,6 +83,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
             {
                 lblMsg.Visible = true;
                 lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
 
             Response.Redirect("Home.aspx");

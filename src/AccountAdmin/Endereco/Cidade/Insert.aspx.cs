@@ -20,8 +20,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
 
         protected void btnInserir_Click(object sender, EventArgs e)
         {
-            Guardar();
-            Response.Redirect("Home.aspx");
+            if (Guardar())
+                Response.Redirect("Home.aspx");
         }
 
         protected void btnCancelar_Click(object sender, EventArgs e)
@@ -29,7 +29,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
             Response.Redirect("Home.aspx");
         }
 
-        private void Guardar()
+        private bool Guardar()
         {
 
             try
@@ -59,9 +59,12 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
             }
             catch (Exception)
             {
-
+                lblMsg.Visible = true;
+                lblMsg.Text = "Ocorreu um problema ao inserir o item.";
+                return false;
             }
             txtNome.Text = "";
+            return true;
         }
     }
 }

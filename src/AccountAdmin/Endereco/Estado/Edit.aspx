@@ -18,4 +18,5 @@
     <asp:TextBox ID="txtUF" runat="server" /><br />
     <asp:LinkButton ID="btnInserir" runat="server" Text="Guardar" OnClick="btnInserir_Click" />
     <asp:LinkButton ID="btnCancelar" runat="server" Text="Cancelar" OnClick="btnCancelar_Click" />
+    <asp:Label ID="lblMsg" runat="server" Visible="false" />
 </asp:Content>

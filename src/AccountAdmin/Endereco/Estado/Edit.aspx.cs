@@ -41,7 +41,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Estado
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
             }
         }
@@ -75,7 +76,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Estado
             }
             catch (Exception)
             {
-
+                lblMsg.Visible = true;
+                lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
             Response.Redirect("/AccountAdmin/Endereco/Estado/Home.aspx");
         }

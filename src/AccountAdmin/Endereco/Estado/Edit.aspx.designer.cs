@@ -13,5 +13,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Estado
         protected global::System.Web.UI.WebControls.TextBox txtUF;
         protected global::System.Web.UI.WebControls.LinkButton btnInserir;
         protected global::System.Web.UI.WebControls.LinkButton btnCancelar;
+        protected global::System.Web.UI.WebControls.Label lblMsg;
     }
 }

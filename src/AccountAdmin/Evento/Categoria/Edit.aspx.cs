@@ -34,7 +34,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento.Categoria
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
             }
         }
@@ -68,6 +69,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento.Categoria
             {
                 lblMsg.Visible = true;
                 lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
 
             Response.Redirect("Home.aspx");

@@ -37,7 +37,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel.Categoria
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
             }
         }
@@ -67,6 +68,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel.Categoria
             {
                 lblMsg.Visible = true;
                 lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
 
             Response.Redirect("Home.aspx");

@@ -35,7 +35,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico.Categoria
                 }
                 catch (Exception)
                 {
-
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
 
             }
@@ -64,6 +65,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico.Categoria
 
                 lblMsg.Visible = true;
                 lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                return;
             }
             Response.Redirect("Home.aspx");
 

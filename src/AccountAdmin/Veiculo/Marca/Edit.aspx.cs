@@ -41,7 +41,8 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
 
                 catch (Exception ex)
                 {
-                    
+                    lblMsg.Visible = true;
+                    lblMsg.Text = "Ocorreu um problema ao carregar o item.";
                 }
 
             }
@@ -82,6 +83,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
                 {
                     lblMsg.Visible = true;
                     lblMsg.Text = "Ocorreu um problema ao editar o item.";
+                    return;
                 }
 
                 Response.Redirect("Home.aspx");
