@@ -25,9 +25,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento
               
         private void Guardar()
         {            
-            tolisoASPNETDBEntities val = new tolisoASPNETDBEntities();
-            Users userId = new Users();
-                        
             try
             {
                 using (bradatixdbEntities1 db = new bradatixdbEntities1())

@@ -48,8 +48,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
         /// </summary>
         private void Guardar()
         {
-            tolisoASPNETDBEntities contextTolisoUsers = new tolisoASPNETDBEntities();
-            Users user = new Users();
             try
             {
                 using (var context = new bradatixdbEntities1())

@@ -32,7 +32,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                     // rethrown by the catch below.
                     String Id = Request.QueryString["Id"].Trim();
                     bradatixdbEntities1 context = new bradatixdbEntities1();
-                    tolisoASPNETDBEntities contextUsers = new tolisoASPNETDBEntities();
                     int id_Noticia = Convert.ToInt32(Id);
                     
                     // Only the columns the form shows are selected. The query runs when the
@@ -81,7 +80,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                 using (var context = new bradatixdbEntities1())
                 {
                     String Id = Request.QueryString["Id"].Trim();
-                    tolisoASPNETDBEntities contextUser = new tolisoASPNETDBEntities();
                     int id_Noticia = Convert.ToInt32(Id);
 
                     // First throws InvalidOperationException when no row has this Id. The entity

@@ -20,9 +20,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico
         }
         private void Guardar()
         {
-            //CRIAR AS VARIAVEIS/ENTIDADES
-            var dbcontext = new tolisoASPNETDBEntities();
-            var user = new Users();
             try
             {
                 using (var srvDB = new bradatixdbEntities1())

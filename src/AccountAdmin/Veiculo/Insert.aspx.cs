@@ -25,10 +25,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
         {
 
 
-            tolisoASPNETDBEntities _database = new tolisoASPNETDBEntities();
-            Users _User = new Users();
-          
-
             try
             {
                 using (bradatixdbEntities1 _Entities = new bradatixdbEntities1())

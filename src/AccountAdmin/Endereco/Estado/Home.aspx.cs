@@ -17,8 +17,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Estado
         {
             using (bradatixdbEntities1 db = new bradatixdbEntities1())
             {
-                var item = new estado();
-
                 return (from est in db.estado
                         where est.Id == id
                         select est.Id

@@ -26,9 +26,6 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Estado
             {
                 var estado = new estado();
 
-                var _user = from est in db.estado
-                                      select est;
-
                 estado.Nome = txtNome.Text;                
                 estado.Regiao = ddlRegiao.Text;
                 estado.Uf = txtUF.Text;

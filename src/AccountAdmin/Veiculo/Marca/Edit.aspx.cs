@@ -15,8 +15,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
 
                 try
                 {
-                    var valor = Request.QueryString["Id"];
-                    var id_Marca = valor.Trim();
+                    var id_Marca = Request.QueryString["Id"].Trim();
 
 
 
@@ -54,8 +53,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
                 try
                 {
 
-                    var valor = Request.QueryString["Id"];
-                    var id_Marca = valor.Trim();
+                    var id_Marca = Request.QueryString["Id"].Trim();
 
 
                    
