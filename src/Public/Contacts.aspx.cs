@@ -56,8 +56,8 @@ namespace PRJ_LDW_Bradatix.Public
         {
 
             string from = "site.sender@mail.example";
-            string to = txtEmail.Text.ToString() + ", site.inbox@mail.example";
-            string subject = txtAssunto.Text.ToString();
+            string to = txtEmail.Text + ", site.inbox@mail.example";
+            string subject = txtAssunto.Text;
             string body = "De: " + txtName.Text + "\n\n";
             body += "Email: " + txtEmail.Text + "\n\n";
             body += "Assunto: " + txtAssunto.Text + "\n\n";

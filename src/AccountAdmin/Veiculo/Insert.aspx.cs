@@ -54,7 +54,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                                    
                                     FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filepath);
                                     _veiculo.Imagem = "~/Images/" + filepath;
-                                    StatusLabel.Text = (filepath);
+                                    StatusLabel.Text = filepath;
                                     
                                 }
                                 else
@@ -82,7 +82,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                                     filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
                                     FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + filepath);
                                     _veiculo.Imagem_02 = "~/Images/" + filepath;
-                                    StatusLabel1.Text = (filepath);
+                                    StatusLabel1.Text = filepath;
 
                                 }
                                 else
@@ -110,7 +110,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                                     filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl2.FileName);
                                     FileUploadControl2.SaveAs(Server.MapPath("~/Images/") + filepath);
                                     _veiculo.Imagem_03 = "~/Images/" + filepath;
-                                    StatusLabel1.Text = (filepath);
+                                    StatusLabel1.Text = filepath;
                                     
                                 }
                                 else
@@ -138,7 +138,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
                                     filepath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl3.FileName);
                                     FileUploadControl3.SaveAs(Server.MapPath("~/Images/") + filepath);
                                     _veiculo.Imagem_04 = "~/Images/" + filepath;
-                                    StatusLabel1.Text = (filepath);
+                                    StatusLabel1.Text = filepath;
                                     
                                 }
                                 else
@@ -200,7 +200,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo
             catch (Exception ex)
             {
                 
-                lblMsgException.Visible = true; ;
+                lblMsgException.Visible = true;
                 lblMsgException.Text = ex.Message;
             }
 

@@ -34,7 +34,7 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Endereco.Cidade
                         foreach (var c in query)
                         {
                             txtNome.Text = c.Nome;
-                            txtEstado.Text = Convert.ToString(c.estado);
+                            txtEstado.Text = c.estado;
 
                         }
 
