@@ -77,10 +77,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                                 {
                                     // GetFileName drops any client-side folder. The Guid in front
                                     // keeps a file of the same name already in ~/Images/.
-                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
-                                    FileUploadControl.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    imovel.Imagem = "~/Images/" + FolderPath;
-                                    StatusLabel.Text = FolderPath;
+                                    var filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
+                                    FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    imovel.Imagem = "~/Images/" + filename;
+                                    StatusLabel.Text = filename;
                                 }
                                 else
                                     StatusLabel.Text = "Upload status: The file has to be less than 100 kb!";
@@ -101,10 +101,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl1.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
-                                    FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    imovel.Imagem_02 = "~/Images/" + FolderPath;
-                                    StatusLabel1.Text = FolderPath;
+                                    var filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl1.FileName);
+                                    FileUploadControl1.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    imovel.Imagem_02 = "~/Images/" + filename;
+                                    StatusLabel1.Text = filename;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";
@@ -125,10 +125,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl2.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl2.FileName);
-                                    FileUploadControl2.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    imovel.Imagem_03 = "~/Images/" + FolderPath;
-                                    StatusLabel1.Text = FolderPath;
+                                    var filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl2.FileName);
+                                    FileUploadControl2.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    imovel.Imagem_03 = "~/Images/" + filename;
+                                    StatusLabel1.Text = filename;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";
@@ -149,10 +149,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel
                             {
                                 if (FileUploadControl3.PostedFile.ContentLength < 102400)
                                 {
-                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl3.FileName);
-                                    FileUploadControl3.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    imovel.Imagem_04 = "~/Images/" + FolderPath;
-                                    StatusLabel1.Text = FolderPath;
+                                    var filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl3.FileName);
+                                    FileUploadControl3.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    imovel.Imagem_04 = "~/Images/" + filename;
+                                    StatusLabel1.Text = filename;
                                 }
                                 else
                                     StatusLabel1.Text = "Upload status: The file has to be less than 100 kb!";

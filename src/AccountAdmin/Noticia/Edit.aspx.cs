@@ -100,10 +100,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Noticia
                                     // GetFileName keeps only the last path part, so
                                     // "C:\pics\a.jpg" becomes "a.jpg". The Guid in front keeps
                                     // any other file of that name in ~/Images/.
-                                    var FolderPath = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
-                                    FileUploadControl.SaveAs(Server.MapPath("~/Images/") + FolderPath);
-                                    noticiaFiltered.Imagem1 = "~/Images/" + FolderPath;
-                                    StatusLabel.Text = FolderPath;
+                                    var filename = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadControl.FileName);
+                                    FileUploadControl.SaveAs(Server.MapPath("~/Images/") + filename);
+                                    noticiaFiltered.Imagem1 = "~/Images/" + filename;
+                                    StatusLabel.Text = filename;
                                 }
                                 else
                                     StatusLabel.Text = "Upload status: The file has to be less than 100 kb!";

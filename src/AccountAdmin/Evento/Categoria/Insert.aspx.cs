@@ -19,9 +19,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Evento.Categoria
             {
                 using (bradatixdbEntities1 db = new bradatixdbEntities1())
                 {
-                    var user = new eventocategoria();
-                    user.Nome = txtNome.Text;
-                    db.eventocategoria.Add(user);
+                    var categoria = new eventocategoria();
+                    categoria.Nome = txtNome.Text;
+                    db.eventocategoria.Add(categoria);
                     db.SaveChanges();
 
                     lblMsg.Visible = true;

@@ -19,10 +19,10 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Imovel.Categoria
             {
                 using (bradatixdbEntities1 db = new bradatixdbEntities1())
                 {
-                    var user = new imoveltipo();
-                    user.Nome = txtNome.Text;
-                    user.Observacao = txtObservacao.Text;
-                    db.imoveltipo.Add(user);
+                    var categoria = new imoveltipo();
+                    categoria.Nome = txtNome.Text;
+                    categoria.Observacao = txtObservacao.Text;
+                    db.imoveltipo.Add(categoria);
                     db.SaveChanges();
 
                     lblMsg.Visible = true;

@@ -15,18 +15,18 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico.Categoria
 
                 try
                 {
-                    String idAreaAtuacao = Request.QueryString["Id"].Trim();
+                    String id_ServicoCategoria = Request.QueryString["Id"].Trim();
                     var dbcontext = new bradatixdbEntities1();
-                    var id_Categoria = Convert.ToInt32(idAreaAtuacao);
-                    var _Control = from set in dbcontext.servicotipo
-                                   where set.Id == id_Categoria
+                    var id_Categoria = Convert.ToInt32(id_ServicoCategoria);
+                    var fillEdit = from st in dbcontext.servicotipo
+                                   where st.Id == id_Categoria
                                    select new
                                    {
-                                       set.Id,
-                                       set.Nome,
-                                       set.Observacao
+                                       st.Id,
+                                       st.Nome,
+                                       st.Observacao
                                    };
-                    foreach (var item in _Control)
+                    foreach (var item in fillEdit)
                     {
                         txtNome.Text = item.Nome;
                         txtObservacao.Text = item.Observacao;
@@ -47,13 +47,13 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Servico.Categoria
             try
             {
 
-                String idEstado = Request.QueryString["Id"].Trim();
+                String id_ServicoCategoria = Request.QueryString["Id"].Trim();
                 var dbcontext = new bradatixdbEntities1();
-                var id_Categoria = Convert.ToInt32(idEstado);
-                var id_Control = dbcontext.servicotipo.Where(set => set.Id == id_Categoria).First();
+                var id_Categoria = Convert.ToInt32(id_ServicoCategoria);
+                var editar = dbcontext.servicotipo.Where(st => st.Id == id_Categoria).First();
                 //gravar
-                id_Control.Nome = txtNome.Text;
-                id_Control.Observacao = txtObservacao.Text;
+                editar.Nome = txtNome.Text;
+                editar.Observacao = txtObservacao.Text;
 
 
                 dbcontext.SaveChanges();

@@ -22,12 +22,12 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
                     using (bradatixdbEntities1 _Entities = new bradatixdbEntities1())
                     {
 
-                        int verificacao = Convert.ToInt32(id_Marca);
-                            var kk = _Entities.marca.Where(mar => mar.Id == verificacao)
+                        int idMarca = Convert.ToInt32(id_Marca);
+                            var fillEdit = _Entities.marca.Where(mar => mar.Id == idMarca)
                                 .Select(mar => new { mar.Id, mar.Nome });
-                            foreach (var dra in kk)
+                            foreach (var item in fillEdit)
                             {
-                                txtNome.Text = dra.Nome;
+                                txtNome.Text = item.Nome;
 
 
                             }
@@ -61,9 +61,9 @@ namespace PRJ_LDW_Bradatix.AccountAdmin.Veiculo.Marca
 
                     using (bradatixdbEntities1 _Entities = new bradatixdbEntities1())
                     {
-                        int verificacao = Convert.ToInt32(id_Marca);
+                        int idMarca = Convert.ToInt32(id_Marca);
                         
-                        var _marca = _Entities.marca.Where(mar => mar.Id == verificacao).First();
+                        var _marca = _Entities.marca.Where(mar => mar.Id == idMarca).First();
 
                         _marca.Nome = txtNome.Text;
                         _Entities.SaveChanges();
